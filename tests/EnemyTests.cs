@@ -21,7 +21,7 @@ public class EnemyTests
 		for (int d = 0; d < 4; d++)
 		{
 			double mean = n * odds[d], bound = 5 * Math.Sqrt(mean * (1 - odds[d]));
-			Assert.InRange((double)counts[d], mean - bound, mean + bound);
+			Assert.InRange(counts[d], mean - bound, mean + bound);
 		}
 	}
 }
